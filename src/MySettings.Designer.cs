@@ -26,16 +26,16 @@ namespace WindowsApplication7.My {
                 if ((addedHandler == false)) {
                     object obj = addedHandlerLockObject;
                     global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    bool tmpAdded = false;
+                    bool lockTaken = false;
                     try {
-                        global::System.Threading.Monitor.Enter(obj, ref tmpAdded);
+                        global::System.Threading.Monitor.Enter(obj, ref lockTaken);
                         if ((addedHandler == false)) {
                             global::WindowsApplication7.My.MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(MySettings.AutoSaveSettings);
                             addedHandler = true;
                         }
                     }
                     finally {
-                        if (tmpAdded) {
+                        if (lockTaken) {
                             global::System.Threading.Monitor.Exit(obj);
                         }
                     }
